@@ -1,0 +1,6 @@
+namespace idllfunc
+{
+    public class idllfunc
+    {
+    }
+}
