@@ -21,8 +21,8 @@ internal static class ByteCipher
 			byte keystreamByte = (byte)rndval;
 			rndval >>= 8;
 			byte original = data[index];
-			// Uses the original byte as the next step's seed, so each output depends on every
-			// earlier input byte.
+			// Uses the original byte as the next step's seed, so each output also depends on the
+			// input byte before it.
 			data[index] = unchecked((byte)(original ^ keyMask ^ seed + 3 ^ keystreamByte));
 			seed = original;
 			index++;
